@@ -39,6 +39,7 @@ public class тТочка : object
 
 public partial class тСтрока : object
 {
+	public CellRowArray тчк;
 	/// <summary>
 	/// Replaces the whole cell array, so any earlier cells of this row are dropped.
 	/// </summary>
@@ -91,6 +92,7 @@ public partial class тСтрока : object
 
 public partial class тКлетка : object
 {
+	public CellGridArray стр;
 	/// <summary>
 	/// Replaces the whole row array, so any earlier rows are dropped.
 	/// </summary>
@@ -130,6 +132,7 @@ namespace Клетка
 /// </summary>
 public sealed partial class CellRowArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<тТочка>
 {
+	private тТочка[] NullBasedArray;
 	/// <summary>
 	/// <br /> Конструктор для создания объектов типа Клетка.CellRowArray
 	/// </summary>
@@ -185,6 +188,7 @@ public sealed partial class CellRowArray : System.Collections.IEnumerable, Syste
 /// </summary>
 public sealed partial class CellGridArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<тСтрока>
 {
+	private тСтрока[] NullBasedArray;
 	/// <summary>
 	/// <br /> Конструктор для создания объектов типа Клетка.CellGridArray
 	/// </summary>
