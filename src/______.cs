@@ -43,7 +43,11 @@ public partial class тСтрока : object
 	/// <summary>
 	/// Replaces the whole cell array, so any earlier cells of this row are dropped.
 	/// </summary>
-	public void EnsureCells() => тчк=new CellRowArray();
+	public void EnsureCells()
+	{
+		тчк=new CellRowArray();
+		for (int i = 0; i <= 7; i++) тчк[i] = new тТочка();
+	}
 	public void Переключить(int x)
 	{
 		// Only columns 0 to 7 are accepted, matching the eight cells of a row.
@@ -96,7 +100,11 @@ public partial class тКлетка : object
 	/// <summary>
 	/// Replaces the whole row array, so any earlier rows are dropped.
 	/// </summary>
-	public void EnsureRows() => стр=new CellGridArray();
+	public void EnsureRows()
+	{
+		стр=new CellGridArray();
+		for (int i = 0; i <= 7; i++) стр[i] = new тСтрока();
+	}
 	public тКлетка()
 	{
 		EnsureRows();
