@@ -1,5 +1,5 @@
 // Stand-in for PascalABC.NET's runtime (PABCSystem), which no package registry serves.
-// It holds only what src/______.cs calls.
+// It holds only what src/Клетка.cs calls.
 using System;
 
 namespace PABCSystem
