@@ -52,7 +52,7 @@ public partial class тСтрока : object
 	{
 		// Only columns 0 to 7 are accepted, matching the eight cells of a row.
 		PABCSystem.PABCSystem.Assert((0 <= x) && (x <= 7) );
-		тчк[x-0].Переключить();
+		тчк[x].Переключить();
 	}
 	
 	/// <summary>
@@ -70,7 +70,7 @@ public partial class тСтрока : object
 		if (i <= step2)
 		while (true)
 		{
-			if (тчк[i-0].сост ) a += 1<<i;
+			if (тчк[i].сост ) a += 1<<i;
 			if (i == step2) break;
 			i += 1;
 		}
@@ -81,8 +81,7 @@ public partial class тСтрока : object
 	{
 		get
 		{
-			тСтрока Result = this;
-			return Result._Число_Получ();
+			return _Число_Получ();
 		}
 	}
 	public тСтрока()
@@ -165,11 +164,11 @@ public sealed partial class CellRowArray : System.Collections.IEnumerable, Syste
 	{
 		get
 		{
-			return NullBasedArray[param-0];
+			return NullBasedArray[param];
 		}
 		set
 		{
-			NullBasedArray[param-0] = value;
+			NullBasedArray[param] = value;
 		}
 	}
 	/// <summary>
@@ -177,7 +176,7 @@ public sealed partial class CellRowArray : System.Collections.IEnumerable, Syste
 	/// </summary>
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 	{
-		return ((System.Collections.IEnumerable)NullBasedArray).GetEnumerator();
+		return NullBasedArray.GetEnumerator();
 	}
 	/// <summary>
 	/// <br /> Перегрузка функции <b>Generic</b> перебора элементов массива
@@ -219,11 +218,11 @@ public sealed partial class CellGridArray : System.Collections.IEnumerable, Syst
 	{
 		get
 		{
-			return NullBasedArray[param-0];
+			return NullBasedArray[param];
 		}
 		set
 		{
-			NullBasedArray[param-0] = value;
+			NullBasedArray[param] = value;
 		}
 	}
 	/// <summary>
@@ -231,7 +230,7 @@ public sealed partial class CellGridArray : System.Collections.IEnumerable, Syst
 	/// </summary>
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 	{
-		return ((System.Collections.IEnumerable)NullBasedArray).GetEnumerator();
+		return NullBasedArray.GetEnumerator();
 	}
 	/// <summary>
 	/// <br /> Перегрузка функции <b>Generic</b> перебора элементов массива
