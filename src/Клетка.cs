@@ -62,17 +62,9 @@ public partial class тСтрока : object
 	internal int _Число_Получ()
 	{
 		int a = 0;
-		int i;
-		int step2 = 7;
-		i = 0;
-		// The loop runs i from 0 to 7 inclusive and exits on reaching the bound, so all eight
-		// cells are read exactly once.
-		if (i <= step2)
-		while (true)
+		for (int i = 0; i <= 7; i++)
 		{
 			if (тчк[i].сост ) a += 1<<i;
-			if (i == step2) break;
-			i += 1;
 		}
 		return a;
 	}
